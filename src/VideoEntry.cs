@@ -1,0 +1,6 @@
+namespace YoutubeTicker
+{
+    public class VideoEntry
+    {
+    }
+}
